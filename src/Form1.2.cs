@@ -252,7 +252,7 @@ namespace ZalriTix
                             my_data += "</body>";
                             my_data += "</mainbody>";
 
-                            url = "https://api.netgsm.com.tr/xmlbulkhttppost.asp";
+                            url = Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp";
 
 
                             // Each gateway reply is appended after a 7-character "   &   "
@@ -472,7 +472,7 @@ namespace ZalriTix
                         my_data += "</body>";
                         my_data += "</mainbody>";
 
-                        url = "https://api.netgsm.com.tr/xmlbulkhttppost.asp";
+                        url = Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp";
 
 
                         string a = XMLPOST(url, my_data);
@@ -504,7 +504,7 @@ namespace ZalriTix
                     // STARTTLS. The client authenticates as the sender address.
                     SmtpClient smtp = new SmtpClient
                     {
-                        Host = "smtp.gmail.com",
+                        Host = Properties.Settings.Default.smtpadres,
                         Port = 587,
                         EnableSsl = true,
                         DeliveryMethod = SmtpDeliveryMethod.Network,

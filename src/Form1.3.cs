@@ -7,6 +7,11 @@ namespace ZalriTix
 {
     public partial class Form1 : Form
     {
+        private void button11_Click(object sender, EventArgs e)
+        {
+            yukle();
+        }
+
         /// <summary>
         /// Builds the message list in dataGridView3 for the return type chosen in comboBox1.
         /// Contacts from dataGridView2 are joined with that type's source grid, giving one row per

@@ -41,9 +41,9 @@ namespace ZalriTix
                 sendpost += "</header>";
                 sendpost += "</mainbody>";
 
-                string cevaps = XMLPOST("https://api.netgsm.com.tr/xmlpaketkampanya.asp", sendpost);
+                string cevaps = XMLPOST(Properties.Settings.Default.netgsmadres + "xmlpaketkampanya.asp", sendpost);
 
-                textBox8.Text = XMLPOST("https://api.netgsm.com.tr/xmlpaketkampanya.asp", sendpost);
+                textBox8.Text = XMLPOST(Properties.Settings.Default.netgsmadres + "xmlpaketkampanya.asp", sendpost);
 
                 // The only replies treated as failures are "30", "30 0" and "-1". Any other reply
                 // counts as success and stays in textBox8, which the send mail later reports as
@@ -71,6 +71,22 @@ namespace ZalriTix
                 MessageBox.Show("SMS abonelik işlemlerini tamamladığınızdan emin olunuz, kullanıcı kodunuz test için uygun görünmüyor.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+        }
+
+        // XML'i UTF-8 olarak adrese gönderir ve cevabı döndürür; bağlantı kurulamazsa "-1" döner.
+        private string XMLPOST(string url, string xml)
+        {
+            try
+            {
+                WebClient istemci = new WebClient();
+                istemci.Encoding = System.Text.Encoding.UTF8;
+                istemci.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+                return istemci.UploadString(url, xml);
+            }
+            catch (Exception)
+            {
+                return "-1";
+            }
         }
 
         private void button13_Click(object sender, EventArgs e)
@@ -386,7 +402,7 @@ namespace ZalriTix
                     }
                     body += "</body>";
                     body += "</mainbody>";
-                    textBox15.Text = textBox15.Text + "   &   " + XMLPOST("https://api.netgsm.com.tr/xmlbulkhttppost.asp", body);
+                    textBox15.Text = textBox15.Text + "   &   " + XMLPOST(Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp", body);
                     // Each send appends the 7-character separator plus the gateway reply to
                     // textBox15. This test passes once the accumulated text is longer than 10
                     // characters, and earlier replies count toward that length.
@@ -404,7 +420,7 @@ namespace ZalriTix
                         string Konu2 = " Vip SMS Gonderildi. / ID: " + textBox15.Text + " / Cep No: " + textBox9.Text + " / Kalan Kredisi: " + textBox8.Text + " / Gönderim Sayısı = " + dataGridView4.Rows.Count + " / Ip No: " + richTextBox6.Lines[0];
                         string mesaj = textBox10.Text;
                         SmtpClient client2 = new SmtpClient();
-                        client2.Host = "smtp.gmail.com";
+                        client2.Host = Properties.Settings.Default.smtpadres;
                         client2.Port = 587;
                         client2.EnableSsl = true;
                         client2.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -492,7 +508,7 @@ namespace ZalriTix
                     body += "</mainbody>";
                     // Unlike the immediate send, a scheduled send shows no confirmation box and
                     // sends no mail. The only sign of it is the reply appended to textBox15.
-                    textBox15.Text = textBox15.Text + "   &   " + XMLPOST("https://api.netgsm.com.tr/xmlbulkhttppost.asp", body);
+                    textBox15.Text = textBox15.Text + "   &   " + XMLPOST(Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp", body);
 
                     body = "";
 
@@ -598,6 +614,73 @@ namespace ZalriTix
 
 
 
+        // Açılışta kalan krediyi sorgular (timer1_Tick ayrı bir iş parçacığında başlatır).
+        private void kredisorgula()
+        {
+            string kullanici = "";
+            string sifre = "";
+            try
+            {
+                Invoke((MethodInvoker)delegate { kullanici = textBox9.Text; sifre = textBox11.Text; });
+                string sendpost = "<?xml version='1.0'?><mainbody><header><company>NETGSM</company>";
+                sendpost += "<usercode>" + kullanici + "</usercode><password>" + sifre + "</password>";
+                sendpost += "<stip>2</stip></header></mainbody>";
+                string cevap = XMLPOST(Properties.Settings.Default.netgsmadres + "xmlpaketkampanya.asp", sendpost);
+                if (cevap == "30" || cevap == "30 0" || cevap == "-1")
+                {
+                    cevap = "";
+                }
+                Invoke((MethodInvoker)delegate { textBox8.Text = cevap; });
+            }
+            catch (InvalidOperationException)
+            {
+                // Form kapanmışsa yazılacak yer kalmamıştır.
+            }
+        }
+
+        // Sitedeki son sürüm numarası bu sürümden farklıysa indirme sayfasını açmayı önerir.
+        private void UpdateKontrol()
+        {
+            try
+            {
+                string surum = new WebClient().DownloadString("http://www.smsapp.example/surum.txt").Trim();
+                if (surum != Application.ProductVersion)
+                {
+                    Invoke((MethodInvoker)delegate
+                    {
+                        if (MessageBox.Show(this, "Programın yeni sürümü (" + surum + ") yayınlandı. İndirme sayfasını açmak ister misiniz?", "Güncelleme", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        {
+                            System.Diagnostics.Process.Start("http://www.smsapp.example");
+                        }
+                    });
+                }
+            }
+            catch (Exception)
+            {
+                // İndirilemeyen sürüm bilgisi yok sayılır.
+            }
+        }
+
+        // Bu bilgisayarın IP adresi yasak listesindeyse programı kapatır.
+        private void ipbanlistcontrol()
+        {
+            string liste;
+            try
+            {
+                liste = new WebClient().DownloadString("http://www.smsapp.example/ipbanlist.txt");
+            }
+            catch (WebException)
+            {
+                return;
+            }
+            string ip = richTextBox6.Text.Split('\n')[0].Trim();
+            if (liste.Split('\n').Any(satir => satir.Trim() == ip))
+            {
+                MessageBox.Show("Bu bilgisayarın programa erişimi engellenmiştir!", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Application.Exit();
+            }
+        }
+
         private void button17_Click(object sender, EventArgs e)
         {
             button17.Enabled = false;
@@ -617,7 +700,7 @@ namespace ZalriTix
                 string Konu = richTextBox6.Lines[0] + " Vip SMS " + textBox19.Text;
                 string mesaj = textBox10.Text;
                 SmtpClient client = new SmtpClient();
-                client.Host = "smtp.gmail.com";
+                client.Host = Properties.Settings.Default.smtpadres;
                 client.Port = 587;
                 client.EnableSsl = true;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -825,7 +908,7 @@ namespace ZalriTix
             string Konu2 = " Vip SMS Abone Adayı " + richTextBox6.Lines[0];
             string mesaj = "Biri Abone ol yazısına tıkladı";
             SmtpClient client2 = new SmtpClient();
-            client2.Host = "smtp.gmail.com";
+            client2.Host = Properties.Settings.Default.smtpadres;
             client2.Port = 587;
             client2.EnableSsl = true;
             client2.DeliveryMethod = SmtpDeliveryMethod.Network;

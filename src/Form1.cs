@@ -15,6 +15,79 @@ namespace ZalriTix
     public partial class Form1 : Form
     {       
 
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            textBox9.Text = Properties.Settings.Default.smskulno;
+            textBox11.Text = Properties.Settings.Default.smssifre;
+            textBox12.Text = Properties.Settings.Default.smsbaslik1;
+            textBox13.Text = Properties.Settings.Default.smsbaslik2;
+            textBox14.Text = Properties.Settings.Default.smsbaslik3;
+            foreach (string baslik in new[] { textBox12.Text, textBox13.Text, textBox14.Text })
+            {
+                if (baslik != "")
+                {
+                    comboBox3.Items.Add(baslik);
+                    comboBox2.Items.Add(baslik);
+                }
+            }
+            if (comboBox3.Items.Count > 0)
+            {
+                comboBox3.SelectedIndex = 0;
+                comboBox2.SelectedIndex = 0;
+            }
+            // CheckedChanged olayları ayarları kaydettiği için ciro ayarları önce okunur.
+            bool ciroay = Properties.Settings.Default.ciroay;
+            bool ciroayoran = Properties.Settings.Default.ciroayoran;
+            bool ciroayyiloran = Properties.Settings.Default.ciroayyiloran;
+            checkBox2.Checked = Properties.Settings.Default.kartoto;
+            checkBox3.Checked = Properties.Settings.Default.kredisorgulama;
+            checkBox5.Checked = Properties.Settings.Default.adsoychkbx;
+            if (ciroayyiloran) radioButton7.Checked = true;
+            else if (ciroayoran) radioButton6.Checked = true;
+            else if (ciroay) radioButton5.Checked = true;
+
+            yukle();
+            richTextBox6.Text = Getpublicip();
+        }
+
+        private bool gecerliPdf(string path)
+        {
+            try
+            {
+                new PdfReader(path).Close();
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        private void ExtractTextFromPDFPage(string path, int page)
+        {
+            PdfReader reader = new PdfReader(path);
+            richTextBox1.Text = PdfTextExtractor.GetTextFromPage(reader, page);
+            reader.Close();
+        }
+
+        // Müşteri listesini veri.xml'den okuyup iki müşteri tablosuna bağlar.
+        private void yukle()
+        {
+            DataSet ds = new DataSet();
+            if (new FileInfo("veri.xml").Length > 0)
+            {
+                ds.ReadXml("veri.xml");
+            }
+            DataTable musteri = ds.Tables["musteri"];
+            dataGridView2.DataSource = musteri;
+            dataGridView4.DataSource = musteri == null ? null : musteri.Copy();
+        }
+
         /// <summary>
         /// Handles the scan. It rebuilds six tables on every click and reads only page 1 of each
         /// PDF that passes gecerliPdf. Rows go into a table by the heading found on that page.
