@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+[assembly: Apartment(ApartmentState.STA)]
+
+namespace ZalriTix.Tests
+{
+    /// <summary>Yerine geçen sunucuları (stubs/hizmetler.sh) bütün testlerin çevresinde çalıştırır.</summary>
+    [SetUpFixture]
+    public class Hizmetler
+    {
+        public static string Calisma;
+        public static string SmsApp;
+
+        [OneTimeSetUp]
+        public void Baslat()
+        {
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:18081");
+            Calisma = Path.Combine(TestContext.CurrentContext.TestDirectory, "calisma");
+            SmsApp = Path.Combine(Calisma, "smsapp");
+            Directory.CreateDirectory(SmsApp);
+            File.WriteAllText(Path.Combine(SmsApp, "surum.txt"), Application.ProductVersion + "\n");
+            File.WriteAllText(Path.Combine(SmsApp, "ipbanlist.txt"), "203.0.113.7\n");
+            Betik("start");
+        }
+
+        [OneTimeTearDown]
+        public void Durdur()
+        {
+            Betik("stop");
+        }
+
+        static void Betik(string komut)
+        {
+            string kok = TestContext.CurrentContext.TestDirectory;
+            while (!File.Exists(Path.Combine(kok, "ZalriTix.sln"))) kok = Path.GetDirectoryName(kok);
+            var bilgi = new ProcessStartInfo("bash", $"\"{kok}/stubs/hizmetler.sh\" {komut} \"{Calisma}\" \"{SmsApp}\"") { UseShellExecute = false };
+            Process.Start(bilgi).WaitForExit();
+        }
+    }
+
+    /// <summary>Form1'i programın kurduğu gibi açar; mesaj kutularını kapatıp metinlerini toplar.</summary>
+    public abstract class FormTesti
+    {
+        protected Form1 form;
+        protected List<string> Kutular = new List<string>();
+
+        [SetUp]
+        public void Hazirla()
+        {
+            // Program veri.xml'i hem çalışma klasöründen hem de exe'nin klasöründen okur.
+            Environment.CurrentDirectory = Path.GetDirectoryName(Application.ExecutablePath);
+            File.WriteAllText("veri.xml", "");
+            File.WriteAllText(Path.Combine(Hizmetler.Calisma, "giden.jsonl"), "");
+            Properties.Settings.Default.Reset();
+            Kutular.Clear();
+        }
+
+        [TearDown]
+        public void Kapat()
+        {
+            form?.Dispose();
+            form = null;
+        }
+
+        protected Form1 Ac()
+        {
+            Kutulu(() =>
+            {
+                form = new Form1();
+                form.Show();
+                Application.DoEvents();
+            });
+            return form;
+        }
+
+        protected T K<T>(string ad)
+        {
+            return (T)typeof(Form1).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Düğmenin sekmesini seçip tıklar, açılan kutuları cevaplar.</summary>
+        protected void Tikla(string dugme, DialogResult cevap = DialogResult.OK)
+        {
+            Control b = K<Control>(dugme);
+            for (Control c = b; c != null; c = c.Parent)
+                if (c is TabPage sayfa) ((TabControl)sayfa.Parent).SelectedTab = sayfa;
+            Kutulu(() => ((IButtonControl)b).PerformClick(), cevap);
+        }
+
+        protected void Kutulu(Action is_, DialogResult cevap = DialogResult.OK)
+        {
+            var zamanlayici = new System.Windows.Forms.Timer { Interval = 100 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
+                {
+                    var metin = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Kutular.Add(f.Text + ": " + metin?.GetValue(f));
+                    f.DialogResult = cevap;
+                    f.Close();
+                }
+            };
+            zamanlayici.Start();
+            try { is_(); }
+            finally { zamanlayici.Dispose(); }
+        }
+
+        /// <summary>Bir koşul gerçekleşene dek mesajları işler (arka plan iş parçacıkları için).</summary>
+        protected bool Bekle(Func<bool> kosul, int ms = 10000)
+        {
+            var sure = Stopwatch.StartNew();
+            while (!kosul() && sure.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return kosul();
+        }
+
+        protected void Ayarla(string kullanici, string sifre, params string[] basliklar)
+        {
+            var ayar = Properties.Settings.Default;
+            ayar.smskulno = kullanici;
+            ayar.smssifre = sifre;
+            ayar.smsbaslik1 = basliklar.ElementAtOrDefault(0) ?? "";
+            ayar.smsbaslik2 = basliklar.ElementAtOrDefault(1) ?? "";
+            ayar.smsbaslik3 = basliklar.ElementAtOrDefault(2) ?? "";
+            ayar.Save();
+        }
+    }
+}
