@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using NUnit.Framework;
 
 [assembly: Apartment(ApartmentState.STA)]
@@ -23,6 +24,8 @@ namespace ZalriTix.Tests
         public void Baslat()
         {
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:18081");
+            // Getpublicip ilk cevabı kapatmaz; her testte yeni bir Form1 açıldığından bağlantı sınırı kalkar.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
             Calisma = Path.Combine(TestContext.CurrentContext.TestDirectory, "calisma");
             SmsApp = Path.Combine(Calisma, "smsapp");
             Directory.CreateDirectory(SmsApp);
@@ -123,6 +126,14 @@ namespace ZalriTix.Tests
                 Thread.Sleep(20);
             }
             return kosul();
+        }
+
+        /// <summary>veri.xml'e elle girilmiş gibi müşteriler yazar: vkn, tc, adı, unvan, cep.</summary>
+        protected void Musteriler(params string[][] musteriler)
+        {
+            new XDocument(new XElement("musteriler", musteriler.Select(m => new XElement("musteri",
+                new XElement("vknno", m[0]), new XElement("tcno", m[1]), new XElement("adi", m[2]),
+                new XElement("unvan_soyad", m[3]), new XElement("ceptel", m[4]))))).Save("veri.xml");
         }
 
         protected void Ayarla(string kullanici, string sifre, params string[] basliklar)
