@@ -689,6 +689,8 @@ namespace ZalriTix
             if (textBox10.Text == "Bize bir şeyler yaz..." | textBox10.Text == "")
             {
                 MessageBox.Show("Merhaba! Bu bir denemeydi sanırım. Şimdi bir yorum, eleştiri, öneri yazın lütfen...", "Merhaba!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+                // Uyarıdan sonra kullanıcı metnini yazıp yeniden gönderebilsin.
+                button17.Enabled = true;
 
             }
             else

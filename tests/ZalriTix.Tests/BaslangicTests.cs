@@ -33,6 +33,8 @@ namespace ZalriTix.Tests
             Assert.IsTrue(K<RadioButton>("radioButton6").Checked);
             Assert.IsFalse(K<RadioButton>("radioButton5").Checked);
             Assert.IsTrue(Properties.Settings.Default.ciroayoran);
+            Assert.AreEqual("127.0.0.1", K<RichTextBox>("richTextBox6").Lines[0], "web yerine geçeninin gördüğü adres");
+            Assert.IsTrue(form.Visible, "yasak listesinde olmayan adres programı kapatmaz");
             Assert.IsEmpty(Kutular);
         }
     }

@@ -10,32 +10,6 @@ namespace ZalriTix.Tests
 {
     public class PdfTests : FormTesti
     {
-        string klasor;
-
-        [SetUp]
-        public void Klasor()
-        {
-            klasor = Path.Combine(Path.GetTempPath(), "zalritix-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(klasor);
-        }
-
-        [TearDown]
-        public void Sil()
-        {
-            Directory.Delete(klasor, true);
-        }
-
-        void Oku()
-        {
-            K<TextBox>("textBox1").Text = klasor;
-            Tikla("button3");
-        }
-
-        string Hucre(string tablo, int satir, string sutun)
-        {
-            return K<DataGridView>(tablo).Rows[satir].Cells[sutun].Value.ToString();
-        }
-
         [Test]
         public void PdfleriTurlerineGoreTablolaraOkur()
         {
@@ -70,29 +44,6 @@ namespace ZalriTix.Tests
             Assert.AreEqual("Taranan Dosya 9 / 9", K<Label>("label31").Text);
             Assert.AreEqual("% 100", K<Label>("label33").Text);
             Assert.AreEqual(100, K<ProgressBar>("progressBar1").Value);
-        }
-
-        const string Kdv = "GERÇEK USULDE KATMA DEĞER VERGİSİ";
-        const string Unvan = "ÖRNEK TİCARET LTD. ŞTİ.";
-
-        void Tara(params string[][] belgeler)
-        {
-            for (int i = 0; i < belgeler.Length; i++)
-                Pdf.Yaz(Path.Combine(klasor, "belge" + i + ".pdf"), belgeler[i]);
-            Oku();
-        }
-
-        void Listele(string tur, string donem)
-        {
-            K<ComboBox>("comboBox1").SelectedItem = tur;
-            K<TextBox>("textBox7").Text = donem;
-            Tikla("button12");
-        }
-
-        void GridTikla()
-        {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(K<DataGridView>("dataGridView3"), new object[] { EventArgs.Empty });
         }
 
         [Test]
