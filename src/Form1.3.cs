@@ -587,15 +587,15 @@ namespace ZalriTix
                 }
             }
 
-            // ColumnCheck is not one of dt's columns, so it exists only on the grid. Every built
-            // row starts ticked.
-            foreach (DataGridViewRow row in dataGridView3.Rows)
-                row.Cells["ColumnCheck"].Value = "true";
-
             // Final display order is by ADI. SMSPAKET was fixed during the CEPTEL sort and stays
             // with its row when rows move.
             if (dataGridView3.RowCount > 0)
                 dataGridView3.Sort(dataGridView3.Columns["ADI"], ListSortDirection.Ascending);
+
+            // ColumnCheck is not one of dt's columns, so it exists only on the grid. Every built
+            // row starts ticked; sorting the bound grid clears it, so this comes after the sort.
+            foreach (DataGridViewRow row in dataGridView3.Rows)
+                row.Cells["ColumnCheck"].Value = "true";
         }
     }
 }

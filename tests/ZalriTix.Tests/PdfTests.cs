@@ -129,6 +129,7 @@ namespace ZalriTix.Tests
             var satirlar = liste.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CEPTEL"].Value + " " + r.Cells["SMSPAKET"].Value + " " + r.Cells["THKNO"].Value).OrderBy(x => x);
             Assert.AreEqual(new[] { "5321112233 0 2024KDV0001", "5321112233 1 2024KDV0002", "5334445566 0 2024KDV0001" }.OrderBy(x => x), satirlar);
             Assert.AreEqual("16/02/2024", liste.Rows[0].Cells["BEYAN_TARİHİ"].Value);
+            Assert.IsTrue(liste.Rows.Cast<DataGridViewRow>().All(r => Convert.ToBoolean(r.Cells["ColumnCheck"].Value)), "satırlar işaretli başlar");
 
             foreach (var tur in new[] { new[] { "MUHTASAR", "01/2024-01/2024", "2024MUH0001", "2" }, new[] { "GEÇİCİ", "01/2024-03/2024", "2024KGV0001", "2" },
                                         new[] { "YGV", "01/2023-12/2023", "2024YGV0001", "1" }, new[] { "KV", "01/2023-12/2023", "2024KV00001", "2" } })
