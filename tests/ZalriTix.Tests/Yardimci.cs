@@ -55,6 +55,7 @@ namespace ZalriTix.Tests
     {
         protected Form1 form;
         protected List<string> Kutular = new List<string>();
+        protected string klasor;
 
         [SetUp]
         public void Hazirla()
@@ -67,6 +68,8 @@ namespace ZalriTix.Tests
             Properties.Settings.Default.Reset();
             Adresler();
             Kutular.Clear();
+            klasor = Path.Combine(Path.GetTempPath(), "zalritix-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(klasor);
         }
 
         [TearDown]
@@ -74,6 +77,7 @@ namespace ZalriTix.Tests
         {
             form?.Dispose();
             form = null;
+            Directory.Delete(klasor, true);
         }
 
         protected Form1 Ac()
@@ -87,21 +91,7 @@ namespace ZalriTix.Tests
             return form;
         }
 
-        protected string klasor;
-
-        [SetUp]
-        public void Klasor()
-        {
-            klasor = Path.Combine(Path.GetTempPath(), "zalritix-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(klasor);
-        }
-
-        [TearDown]
-        public void Sil()
-        {
-            Directory.Delete(klasor, true);
-        }
-
+        /// <summary>Okunacak PDF'lerin klasörünü seçip PDF'leri Oku'ya basar.</summary>
         protected void Oku()
         {
             K<TextBox>("textBox1").Text = klasor;
