@@ -13,15 +13,15 @@ namespace ZalriTix.Tests
         [Test]
         public void PdfleriTurlerineGoreTablolaraOkur()
         {
-            Pdf.Yaz(Path.Combine(klasor, "kdv.pdf"), Pdf.Fis("GERÇEK USULDE KATMA DEĞER VERGİSİ", "0015", "2024KDV0001", "1234567890", "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "01/2024-01/2024", "20.000,00"));
-            Pdf.Yaz(Path.Combine(klasor, "kdv-tekrar.pdf"), Pdf.Fis("GERÇEK USULDE KATMA DEĞER VERGİSİ", "0015", "2024KDV0001", "1234567890", "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "01/2024-01/2024", "20.000,00"));
+            Pdf.Yaz(Path.Combine(klasor, "kdv.pdf"), Pdf.Fis(Kdv, "0015", "2024KDV0001", "1234567890", Unvan, "ÖRNEK", "01/2024-01/2024", "20.000,00"));
+            Pdf.Yaz(Path.Combine(klasor, "kdv-tekrar.pdf"), Pdf.Fis(Kdv, "0015", "2024KDV0001", "1234567890", Unvan, "ÖRNEK", "01/2024-01/2024", "20.000,00"));
             Directory.CreateDirectory(Path.Combine(klasor, "alt"));
-            Pdf.Yaz(Path.Combine(klasor, "alt", "muhtasar.pdf"), Pdf.Fis("GELİR VERGİSİ S. (MUHTASAR)", "0003", "2024MUH0001", "1234567890", "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "01/2024-01/2024", "5.000,00"));
-            Pdf.Yaz(Path.Combine(klasor, "kgecici.pdf"), Pdf.Fis("KURUM GEÇİCİ VERGİ", "0033", "2024KGV0001", "1234567890", "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "01/2024-03/2024", "7.500,00"));
+            Pdf.Yaz(Path.Combine(klasor, "alt", "muhtasar.pdf"), Pdf.Fis("GELİR VERGİSİ S. (MUHTASAR)", "0003", "2024MUH0001", "1234567890", Unvan, "ÖRNEK", "01/2024-01/2024", "5.000,00"));
+            Pdf.Yaz(Path.Combine(klasor, "kgecici.pdf"), Pdf.Fis("KURUM GEÇİCİ VERGİ", "0033", "2024KGV0001", "1234567890", Unvan, "ÖRNEK", "01/2024-03/2024", "7.500,00"));
             Pdf.Yaz(Path.Combine(klasor, "ggecici.pdf"), Pdf.Fis("GELİR GEÇİCİ VERGİ", "0032", "2024GGV0001", "12345678901", "YILMAZ", "AYŞE", "01/2024-03/2024", "1.250,00", vkn: "9876543210"));
             Pdf.Yaz(Path.Combine(klasor, "ygv.pdf"), Pdf.Fis("YILLIK GELİR VERGİSİ", "0001", "2024YGV0001", "12345678901", "YILMAZ", "AYŞE", "01/2023-12/2023", "3.000,00", vkn: "9876543210"));
-            Pdf.Yaz(Path.Combine(klasor, "kv.pdf"), Pdf.Fis("KURUMLAR VERGİSİ", "0010", "2024KV00001", "1234567890", "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "01/2023-12/2023", "40.000,00"));
-            Pdf.Yaz(Path.Combine(klasor, "beyan.pdf"), Pdf.Beyan("1234567890", null, "ÖRNEK TİCARET LTD. ŞTİ.", "ÖRNEK", "2024", "Ocak", "16.02.2024 14:35:12", "150.000,00", "150.000,00"));
+            Pdf.Yaz(Path.Combine(klasor, "kv.pdf"), Pdf.Fis("KURUMLAR VERGİSİ", "0010", "2024KV00001", "1234567890", Unvan, "ÖRNEK", "01/2023-12/2023", "40.000,00"));
+            Pdf.Yaz(Path.Combine(klasor, "beyan.pdf"), Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2024", "Ocak", "16.02.2024 14:35:12", "150.000,00", "150.000,00"));
             File.WriteAllText(Path.Combine(klasor, "bozuk.pdf"), "PDF değil");
             Ac();
             K<CheckBox>("checkBox1").Checked = true;

@@ -80,7 +80,7 @@ namespace ZalriTix.Tests
             Directory.Delete(klasor, true);
         }
 
-        protected Form1 Ac()
+        protected void Ac()
         {
             Kutulu(() =>
             {
@@ -88,7 +88,6 @@ namespace ZalriTix.Tests
                 form.Show();
                 Application.DoEvents();
             });
-            return form;
         }
 
         /// <summary>Okunacak PDF'lerin klasörünü seçip PDF'leri Oku'ya basar.</summary>
