@@ -595,7 +595,7 @@ namespace ZalriTix
             // ColumnCheck is not one of dt's columns, so it exists only on the grid. Every built
             // row starts ticked; sorting the bound grid clears it, so this comes after the sort.
             foreach (DataGridViewRow row in dataGridView3.Rows)
-                row.Cells["ColumnCheck"].Value = "true";
+                row.Cells["ColumnCheck"].Value = true;
         }
     }
 }

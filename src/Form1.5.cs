@@ -521,7 +521,7 @@ namespace ZalriTix
             silinecekler.Reverse();
             foreach (int satir in silinecekler)
             {
-                dataGridView10.Rows.RemoveAt(satir);
+                ((DataRowView)dataGridView10.Rows[satir].DataBoundItem).Delete();
             }
         }
         /// <summary>

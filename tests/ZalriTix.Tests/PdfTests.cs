@@ -58,14 +58,22 @@ namespace ZalriTix.Tests
         [Test]
         public void AyniAyinBeyanlarindanSonOnaylananKalir()
         {
+            Musteriler(new[] { "1234567890", "", "ÖRNEK", Unvan, "5321112233,5334445566" },
+                       new[] { "", "12345678901", "ZEYNEP", "YILMAZ", "5357778899" });
             Ac();
-            Tara(Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2024", "Ocak", "20.02.2024 09:00:00", "160.000,00", "160.000,00"),
-                 Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2024", "Ocak", "16.02.2024 14:35:12", "150.000,00", "150.000,00"),
-                 Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2024", "Şubat", "15.03.2024 10:00:00", "90.000,00", "250.000,00"));
+            // Okuma sırası ADI sırasına uymaz; ADI'ya göre sonda kalan mükellefin beyanı da silinmemeli.
+            Tara(Pdf.Beyan(null, "12345678901", "YILMAZ", "ZEYNEP", "2026", "Ekim", "24.11.2026 10:00:00", "50.000,00", "500.000,00"),
+                 Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2026", "Ekim", "25.11.2026 09:00:00", "240.000,00", "2.400.000,00"),
+                 Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2025", "Ekim", "20.11.2025 09:00:00", "200.000,00", "2.000.000,00"),
+                 Pdf.Beyan("1234567890", null, Unvan, "ÖRNEK", "2026", "Ekim", "20.11.2026 14:35:12", "230.000,00", "2.300.000,00"));
 
             var satirlar = K<DataGridView>("dataGridView10").Rows.Cast<DataGridViewRow>();
-            Assert.AreEqual(new[] { "Ocak 20.02.2024 09:00:00", "Şubat 15.03.2024 10:00:00" },
-                satirlar.Select(r => r.Cells["AY"].Value + " " + r.Cells["ONAYT"].Value).OrderBy(x => x));
+            Assert.AreEqual(new[] { "ÖRNEK 2025 20.11.2025 09:00:00", "ÖRNEK 2026 25.11.2026 09:00:00", "ZEYNEP 2026 24.11.2026 10:00:00" },
+                satirlar.Select(r => r.Cells["ADI"].Value + " " + r.Cells["YIL"].Value + " " + r.Cells["ONAYT"].Value).OrderBy(x => x));
+
+            Listele("AYLIK CİRO (KDV Beyanından)", "10/2026-10/2026");
+            Assert.AreEqual(new[] { "5321112233 240.000,00", "5334445566 240.000,00", "5357778899 50.000,00" },
+                K<DataGridView>("dataGridView3").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CEPTEL"].Value + " " + r.Cells["AYTOPLAMI"].Value).OrderBy(x => x));
         }
 
         [Test]
@@ -129,7 +137,7 @@ namespace ZalriTix.Tests
             var satirlar = liste.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CEPTEL"].Value + " " + r.Cells["SMSPAKET"].Value + " " + r.Cells["THKNO"].Value).OrderBy(x => x);
             Assert.AreEqual(new[] { "5321112233 0 2024KDV0001", "5321112233 1 2024KDV0002", "5334445566 0 2024KDV0001" }.OrderBy(x => x), satirlar);
             Assert.AreEqual("16/02/2024", liste.Rows[0].Cells["BEYAN_TARİHİ"].Value);
-            Assert.IsTrue(liste.Rows.Cast<DataGridViewRow>().All(r => Convert.ToBoolean(r.Cells["ColumnCheck"].Value)), "satırlar işaretli başlar");
+            Assert.IsTrue(liste.Rows.Cast<DataGridViewRow>().All(r => true.Equals(r.Cells["ColumnCheck"].FormattedValue)), "satırlar işaretli görünür");
 
             foreach (var tur in new[] { new[] { "MUHTASAR", "01/2024-01/2024", "2024MUH0001", "2" }, new[] { "GEÇİCİ", "01/2024-03/2024", "2024KGV0001", "2" },
                                         new[] { "YGV", "01/2023-12/2023", "2024YGV0001", "1" }, new[] { "KV", "01/2023-12/2023", "2024KV00001", "2" } })
