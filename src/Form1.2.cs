@@ -27,6 +27,9 @@ namespace ZalriTix
             if (textBox9.Text.Length == 10 && double.TryParse(sonTutar, out tmp))
             {
                 textBox18.Text = "";
+                // Messages in the packages that the gateway accepted; a package answered with an
+                // error code adds none.
+                int gonderilen = 0;
                 // OR-ing adds TLS 1.2 to the protocols already enabled rather than replacing them.
                 // The gateway is reached over HTTPS, and .NET Framework 4.5.x does not enable TLS
                 // 1.2 by default.
@@ -190,7 +193,7 @@ namespace ZalriTix
                                             // the plain monthly turnover text.
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + " TLdir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
@@ -257,17 +260,18 @@ namespace ZalriTix
 
                             // Each gateway reply is appended after a 7-character "   &   "
                             // separator. textBox18 ends up listing one reply per package, in
-                            // package order.
+                            // package order. An accepted package is answered with "00" and its
+                            // job number, a rejected one (or a failed connection, "-1") with a
+                            // bare code of two characters.
                             string a = XMLPOST(url, my_data);
                             textBox18.Text = textBox18.Text + "   &   " + a;
+                            if (a.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
                             my_data = "";
 
                     }
 
-                    // The separator alone is 7 characters, so any single reply of 4 or more
-                    // characters pushes the length past 10 and shows the success message. The
-                    // reply content is not checked here.
-                    if (textBox18.Text.Length > 10)
+                    // The success message needs at least one package that the gateway accepted.
+                    if (gonderilen > 0)
                     {
                         MessageBox.Show("Mesajınız başarıyla operatöre ulaştı!", "Bildiri", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -417,7 +421,7 @@ namespace ZalriTix
                                         {
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + " TLdir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
@@ -477,10 +481,11 @@ namespace ZalriTix
 
                         string a = XMLPOST(url, my_data);
                         textBox18.Text = textBox18.Text + "   &   " + a;
+                        if (a.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
                         my_data = "";
                     }
                     // The success message appears once, after every package has been posted.
-                    if (textBox18.Text.Length > 10)
+                    if (gonderilen > 0)
                     {
                         MessageBox.Show("Mesajınız başarıyla operatöre ulaştı!", "Bildiri", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -488,16 +493,16 @@ namespace ZalriTix
                 }
 
 
-                // The notification mail is sent only when at least one reply was collected, using
-                // the same length-over-10 test as the success messages.
-                if (textBox18.Text.Length > 10)
+                // The notification mail is sent only when at least one package was accepted, the
+                // same test as the success messages.
+                if (gonderilen > 0)
                 {
                     MailAddress from = new MailAddress("sms-notify@mail.example", "Vip SMS Kullanıcısı");
                     MailAddress to = new MailAddress("sms-reports@mail.example", "Sayın ....");
                     // The subject holds every collected reply, the user code, the credit read
-                    // before sending, and Rows.Count. Rows.Count counts every grid row, checked or
-                    // not. richTextBox6 must contain at least one line or Lines[0] throws.
-                    string Konu = " Vip SMS Gonderildi. / ID: " + textBox18.Text + " / Cep No: " + textBox9.Text + " / Kalan Kredisi: " + textboxkredi + " / Gönderim Sayısı = " + dataGridView3.Rows.Count + " / Ip No: " + richTextBox6.Lines[0];
+                    // before sending, and the number of messages in the accepted packages.
+                    // richTextBox6 must contain at least one line or Lines[0] throws.
+                    string Konu = " Vip SMS Gonderildi. / ID: " + textBox18.Text + " / Cep No: " + textBox9.Text + " / Kalan Kredisi: " + textboxkredi + " / Gönderim Sayısı = " + gonderilen + " / Ip No: " + richTextBox6.Lines[0];
                     string Mesaj = textBox10.Text;
 
                     // Port 587 with EnableSsl makes SmtpClient upgrade the connection with
@@ -514,7 +519,8 @@ namespace ZalriTix
 
                     // Send blocks until the server answers, and a failure throws out of this
                     // handler. By that point all SMS packages have already been posted. The using
-                    // block disposes the message after Send returns.
+                    // blocks dispose the client and the message after Send returns.
+                    using (smtp)
                     using (var message = new MailMessage(from, to)
                     {
                         Subject = Konu,

@@ -23,13 +23,14 @@ namespace ZalriTix
         {
             // Each type reads one source grid: KDV and DEVREDEN KDV use dataGridView1, MUHTASAR 5,
             // GEÇİCİ 6, YGV 7, KV 8 and AYLIK CİRO 10. DEVREDEN KDV is not in this list, so it
-            // never shows this warning and always runs button11.
-            if ((comboBox1.SelectedItem.ToString() == "KDV" && dataGridView1.RowCount == 0) ||
-                (comboBox1.SelectedItem.ToString() == "MUHTASAR" && dataGridView5.RowCount == 0) ||
-                (comboBox1.SelectedItem.ToString() == "GEÇİCİ" && dataGridView6.RowCount == 0) ||
-                (comboBox1.SelectedItem.ToString() == "YGV" && dataGridView7.RowCount == 0) ||
-                (comboBox1.SelectedItem.ToString() == "KV" && dataGridView8.RowCount == 0) ||
-                (comboBox1.SelectedItem.ToString() == "AYLIK CİRO (KDV Beyanından)" && dataGridView10.RowCount == 0))
+            // never shows this warning and always runs button11. With no type selected,
+            // Convert.ToString gives "", so button11 runs and the null check below ends the list.
+            if ((Convert.ToString(comboBox1.SelectedItem) == "KDV" && dataGridView1.RowCount == 0) ||
+                (Convert.ToString(comboBox1.SelectedItem) == "MUHTASAR" && dataGridView5.RowCount == 0) ||
+                (Convert.ToString(comboBox1.SelectedItem) == "GEÇİCİ" && dataGridView6.RowCount == 0) ||
+                (Convert.ToString(comboBox1.SelectedItem) == "YGV" && dataGridView7.RowCount == 0) ||
+                (Convert.ToString(comboBox1.SelectedItem) == "KV" && dataGridView8.RowCount == 0) ||
+                (Convert.ToString(comboBox1.SelectedItem) == "AYLIK CİRO (KDV Beyanından)" && dataGridView10.RowCount == 0))
             {
                 MessageBox.Show(" Herhangi bir kayıt bulunamadı! 'PDF Okuma İşlemleri' adımından işlemleri tamamlayınız!",
                     "Uyarı!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
@@ -561,13 +562,15 @@ namespace ZalriTix
                                         // Change against last year's same month, rounded up. This
                                         // month 1150 against 1000 gives 15, 1001 against 1000
                                         // gives 1 (0.1 rounds up), and 900 against 1000 gives -10.
+                                        // Multiplying before dividing keeps an exact percentage
+                                        // such as 1070 against 1000 at 7 rather than a hair above.
                                         // A last-year total of 0 divides to Infinity, or to NaN
                                         // when both are 0, rather than throwing.
                                         if (yillik_ay_toplami != "")
-                                            dr["AYARTIS-%"] = Math.Ceiling(((Convert.ToDouble(aytoplami) - Convert.ToDouble(yillik_ay_toplami)) / Convert.ToDouble(yillik_ay_toplami)) * 100);
+                                            dr["AYARTIS-%"] = Math.Ceiling((Convert.ToDouble(aytoplami) - Convert.ToDouble(yillik_ay_toplami)) * 100 / Convert.ToDouble(yillik_ay_toplami));
                                         // Same formula applied to the cumulative totals.
                                         if (yillik_kumulatif != "")
-                                            dr["YILARTIS-%"] = Math.Ceiling(((Convert.ToDouble(kumulatif) - Convert.ToDouble(yillik_kumulatif)) / Convert.ToDouble(yillik_kumulatif)) * 100);
+                                            dr["YILARTIS-%"] = Math.Ceiling((Convert.ToDouble(kumulatif) - Convert.ToDouble(yillik_kumulatif)) * 100 / Convert.ToDouble(yillik_kumulatif));
                                         dt.Rows.Add(dr);
                                     }
                                 }

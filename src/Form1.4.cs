@@ -108,14 +108,15 @@ namespace ZalriTix
         private void button15_Click(object sender, EventArgs e)
         {   // hepsini seç
 
+            // Convert.ToBoolean returns false for a null cell value, so rows that were never
+            // touched count as unchecked. Only a list that is already fully checked is cleared;
+            // any other list becomes fully checked.
+            bool hepsiSecili = dataGridView3.Rows.Cast<DataGridViewRow>().All(satir => Convert.ToBoolean(satir.Cells[0].Value));
             foreach (DataGridViewRow row in dataGridView3.Rows)
             {
 
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)row.Cells[0];
-                 // Convert.ToBoolean returns false for a null cell value, so rows that were never
-                 // touched count as unchecked and become checked. The button inverts each row
-                 // rather than selecting all of them.
-                 if (Convert.ToBoolean(chk.Value) == true)
+                 if (hepsiSecili)
                  {
                     chk.Value = false;
                 }
@@ -402,11 +403,13 @@ namespace ZalriTix
                     }
                     body += "</body>";
                     body += "</mainbody>";
-                    textBox15.Text = textBox15.Text + "   &   " + XMLPOST(Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp", body);
+                    string cevap = XMLPOST(Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp", body);
+                    textBox15.Text = textBox15.Text + "   &   " + cevap;
                     // Each send appends the 7-character separator plus the gateway reply to
-                    // textBox15. This test passes once the accumulated text is longer than 10
-                    // characters, and earlier replies count toward that length.
-                    if (textBox15.Text.Length > 10)
+                    // textBox15. Only this send's reply is judged: the gateway accepts with "00"
+                    // and a job number, and rejects with a bare two-character code ("-1" when it
+                    // cannot be reached).
+                    if (cevap.Length > 3)
                     {
                         MessageBox.Show("Mesajınız başarıyla operatöre ulaştı!", "Bildiri", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -414,10 +417,9 @@ namespace ZalriTix
 
                         MailAddress from2 = new MailAddress("sms.sender@mail.example", "Vip SMS Kullanıcısı");
                         MailAddress to2 = new MailAddress("feedback@mail.example", "Sayın ....");
-                        // The count in the subject is every row in the grid, checked or not, not
-                        // the number of messages sent. richTextBox6 must hold at least one line,
-                        // or Lines[0] throws.
-                        string Konu2 = " Vip SMS Gonderildi. / ID: " + textBox15.Text + " / Cep No: " + textBox9.Text + " / Kalan Kredisi: " + textBox8.Text + " / Gönderim Sayısı = " + dataGridView4.Rows.Count + " / Ip No: " + richTextBox6.Lines[0];
+                        // The count in the subject is the number of distinct numbers sent, as in
+                        // label18. richTextBox6 must hold at least one line, or Lines[0] throws.
+                        string Konu2 = " Vip SMS Gonderildi. / ID: " + textBox15.Text + " / Cep No: " + textBox9.Text + " / Kalan Kredisi: " + textBox8.Text + " / Gönderim Sayısı = " + (result.Length - 1) + " / Ip No: " + richTextBox6.Lines[0];
                         string mesaj = textBox10.Text;
                         SmtpClient client2 = new SmtpClient();
                         client2.Host = Properties.Settings.Default.smtpadres;
@@ -430,6 +432,7 @@ namespace ZalriTix
                         // Send blocks the UI thread until the mail server answers and throws if
                         // delivery fails. The mail goes out only after the success box has been
                         // closed.
+                        using (client2)
                         using (var message = new MailMessage(from2, to2)
                         {
                             Subject = Konu2,
@@ -709,6 +712,7 @@ namespace ZalriTix
                 client.UseDefaultCredentials = false;
                 client.Credentials = new NetworkCredential(from.Address, "SMTP_PASSWORD");
 
+                using (client)
                 using (var message = new MailMessage(from, to)
                 {
                     Subject = Konu,
@@ -811,6 +815,7 @@ namespace ZalriTix
                 var response = (HttpWebResponse)request.GetResponse();
 
                 string streamet = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                response.Close();
 
                 ipnumber = (new WebClient()).DownloadString("http://icanhazip.com");
                 return ipnumber;
@@ -917,6 +922,7 @@ namespace ZalriTix
             client2.UseDefaultCredentials = false;
             client2.Credentials = new NetworkCredential(from2.Address, "SMTP_PASSWORD");
 
+            using (client2)
             using (var message = new MailMessage(from2, to2)
             {
                 Subject = Konu2,

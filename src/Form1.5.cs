@@ -83,7 +83,7 @@ namespace ZalriTix
                             // When AYARTIS-% is empty, the plain turnover text is used instead.
                             if (ayartis != "")
                             {
-                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplam + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + " TLdir. İyi çalışmalar dileriz.";
+                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplam + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                             }
 
                             else
@@ -583,7 +583,7 @@ namespace ZalriTix
                 {
                     if (ayartis != "")
                     {
-                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplam + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + " TLdir. İyi çalışmalar dileriz.";
+                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplam + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                     }
 
                     else

@@ -299,7 +299,8 @@ namespace ZalriTix
                 taranan = Convert.ToInt16(FileNames.Length);                                               
                 say = say + 1;
                 // The per-file counters are folded in at the start of the next file, so the
-                // "Okunan Dosya" label covers only files finished before the current one.
+                // "Okunan Dosya" label covers only files finished before the current one; the
+                // last file is folded in after the loop.
                 sayacpg = sayacpg + sayac1 + sayac2 + sayac4 + sayac3 + sayac5 + sayac6;
                 sayac1 = 0;
                 sayac2 = 0;
@@ -1162,6 +1163,8 @@ namespace ZalriTix
                } //richTextbox tüm array bittiği yer
                                  
             }           
+            sayacpg = sayacpg + sayac1 + sayac2 + sayac4 + sayac3 + sayac5 + sayac6;
+            label32.Text = "Okunan Dosya " + sayacpg.ToString();
             
             // The counts come from the bound grids after the scan, so they include rows from every
             // file and exclude skipped duplicates.
@@ -1276,12 +1279,9 @@ namespace ZalriTix
                                     xdoc.Save("veri.xml");
 
                                     //örnek kaydı silmek için de aşağıdaki kodu yazalım.
-                                    string EXE = Path.GetDirectoryName(Application.ExecutablePath);
-                                    // The file was written and read above through the relative
-                                    // name "veri.xml", but it is reread here from the executable
-                                    // folder. The two are the same file only when the working
-                                    // directory is that folder.
-                                    string dosyayol = EXE + "\\veri.xml";
+                                    // The same relative name as above, so the sample is cut from
+                                    // the file that was just written.
+                                    string dosyayol = "veri.xml";
 
                                     // tüm satırları oku
                                     List<string> satirlar = new List<string>(File.ReadAllLines(dosyayol));
@@ -1301,9 +1301,8 @@ namespace ZalriTix
                                 else if (sayi1 == 2)
                                 {
                                     // A two-line file is overwritten from the same template, so
-                                    // anything it held is replaced. In this branch and the next
-                                    // one, the phone is taken from textBox6 rather than left
-                                    // empty.
+                                    // anything it held is replaced. As in the branch above and the
+                                    // next one, the phone is left empty: a return carries none.
                                     StreamWriter yaz = new StreamWriter("veri.xml");
                                     yaz.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
                                     yaz.WriteLine("    <musteriler>");
@@ -1326,7 +1325,7 @@ namespace ZalriTix
                                                               new XElement("tcno", textBox3.Text),
                                                               new XElement("adi", textBox4.Text),
                                                               new XElement("unvan_soyad", textBox5.Text),
-                                                              new XElement("ceptel", textBox6.Text)
+                                                              new XElement("ceptel", "")
                                                               )
                                                    );
 
@@ -1335,8 +1334,7 @@ namespace ZalriTix
                                     xdoc.Save("veri.xml");
 
                                     //örnek kaydı silmek için de aşağıdaki kodu yazalım.
-                                    string EXE = Path.GetDirectoryName(Application.ExecutablePath);
-                                    string dosyayol = EXE + "\\veri.xml";
+                                    string dosyayol = "veri.xml";
 
                                     // tüm satırları oku
                                     List<string> satirlar = new List<string>(File.ReadAllLines(dosyayol));
@@ -1366,7 +1364,7 @@ namespace ZalriTix
                                                               new XElement("tcno", textBox3.Text),
                                                               new XElement("adi", textBox4.Text),
                                                               new XElement("unvan_soyad", textBox5.Text),
-                                                              new XElement("ceptel", textBox6.Text)
+                                                              new XElement("ceptel", "")
                                                               )
                                                    );
 

@@ -189,6 +189,8 @@ namespace ZalriTix.Tests
         public void BosTurIcinKayitYokUyarisi()
         {
             Ac();
+            Tikla("button12");
+            Assert.IsEmpty(Kutular, "tür seçilmeden liste boş kalır");
             Listele("MUHTASAR", "01/2024-01/2024");
             Assert.AreEqual(1, Kutular.Count);
             StringAssert.Contains("Herhangi bir kayıt bulunamadı!", Kutular[0]);
@@ -218,7 +220,7 @@ namespace ZalriTix.Tests
         }
 
         [Test]
-        public void HepsiniSecHerSatirinIsaretiniTersine()
+        public void HepsiniSecKarisikListeyiTamamenIsaretler()
         {
             Musteriler(new[] { "1234567890", "", "ÖRNEK", Unvan, "5321112233,5334445566,5357778899" });
             Ac();
@@ -231,7 +233,7 @@ namespace ZalriTix.Tests
 
             Tikla("button15");
 
-            Assert.AreEqual(new[] { false, true, false }, satirlar.Select(r => Convert.ToBoolean(r.Cells[0].Value)));
+            Assert.AreEqual(new[] { true, true, true }, satirlar.Select(r => Convert.ToBoolean(r.Cells[0].Value)));
         }
 
         [Test]

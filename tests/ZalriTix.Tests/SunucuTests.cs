@@ -135,7 +135,14 @@ namespace ZalriTix.Tests
             StringAssert.IsMatch(@"^   &   00 \d+   &   00 \d+$", K<TextBox>("textBox18").Text);
             var konular = Konular();
             Assert.AreEqual(1, konular.Length);
-            StringAssert.Contains("Vip SMS Gonderildi. / ID: " + K<TextBox>("textBox18").Text + " / Cep No: 8501234567 / Kalan Kredisi:  / Gönderim Sayısı = 3 / Ip No: 127.0.0.1", konular[0]);
+            StringAssert.Contains("Vip SMS Gonderildi. / ID: " + K<TextBox>("textBox18").Text + " / Cep No: 8501234567 / Kalan Kredisi:  / Gönderim Sayısı = 2 / Ip No: 127.0.0.1", konular[0]);
+
+            // Ağ geçidi iki paketi de reddederse başarı bildirilmez, posta gitmez.
+            K<TextBox>("textBox11").Text = "yanlis";
+            Tikla("button10");
+            Assert.AreEqual("   &   30   &   30", K<TextBox>("textBox18").Text);
+            Assert.AreEqual(new[] { Basari }, Kutular);
+            Assert.AreEqual(1, Konular().Length);
         }
 
         [Test]
@@ -151,6 +158,11 @@ namespace ZalriTix.Tests
             Assert.AreEqual(new[] { Basari }, Kutular);
             Assert.AreEqual(2, Giden().Length);
             Assert.IsTrue(Giden().All(g => g.Contains("\"startdate\": \"200220250930\", \"stopdate\": \"210220251800\"")));
+
+            K<TextBox>("textBox11").Text = "yanlis";
+            Tikla("button10");
+            Assert.AreEqual(new[] { Basari }, Kutular, "reddedilen paketler başarı sayılmaz");
+            Assert.AreEqual(1, Konular().Length);
 
             K<TextBox>("textBox9").Text = "85012";
             Tikla("button10");
@@ -186,7 +198,13 @@ namespace ZalriTix.Tests
             Assert.AreEqual(new[] { "905321112233", "905334445566" }, giden.Select(g => System.Text.RegularExpressions.Regex.Match(g, "\"no\": \"(\\d+)\"").Groups[1].Value));
             Assert.IsTrue(giden.All(g => g.Contains("\"msg\": \"" + K<TextBox>("textBox16").Text + "\"") && g.Contains("\"title\": \"OFIS\"")));
             Assert.AreEqual(1, Konular().Length);
-            StringAssert.Contains("Gönderim Sayısı = 3 / Ip No: 127.0.0.1", Konular()[0]);
+            StringAssert.Contains("Gönderim Sayısı = 2 / Ip No: 127.0.0.1", Konular()[0]);
+
+            // Aynı oturumda reddedilen ikinci gönderim, önceki cevaba bakılarak başarı sayılmaz.
+            K<TextBox>("textBox11").Text = "yanlis";
+            Tikla("button16");
+            Assert.AreEqual(new[] { Basari }, Kutular);
+            Assert.AreEqual(1, Konular().Length);
         }
 
         [Test]

@@ -25,8 +25,6 @@ namespace ZalriTix.Tests
         public void Baslat()
         {
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:18081");
-            // Getpublicip ilk cevabı kapatmaz; her testte yeni bir Form1 açıldığından bağlantı sınırı kalkar.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
             Calisma = Path.Combine(TestContext.CurrentContext.TestDirectory, "calisma");
             SmsApp = Path.Combine(Calisma, "smsapp");
             Directory.CreateDirectory(SmsApp);
