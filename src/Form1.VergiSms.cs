@@ -62,8 +62,8 @@ namespace ZalriTix
                             string devreden;
                             string tcno;
                             string ceptel;
-                            string model;
                             string unvan;
+                            string adi;
                             string vade;
                             string mesaj;
                             string fark;
@@ -110,8 +110,8 @@ namespace ZalriTix
                                 {
                                     ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     vade = dataGridView3.Rows[row.Index].Cells["VADE"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     toplam = dataGridView3.Rows[row.Index].Cells["TOPLAM"].Value.ToString();
@@ -124,11 +124,11 @@ namespace ZalriTix
                                         // textBox17 serves as the build buffer for each message,
                                         // so after the loop it shows the last message that was
                                         // built.
-                                        textBox17.Text = "Sayın " + model + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + unvan + " " + model + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     // CDATA keeps characters such as & or < in names from breaking
                                     // the XML. CEPTEL is expected without the country code,
@@ -139,19 +139,19 @@ namespace ZalriTix
                                 {
                                     ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     fark = dataGridView3.Rows[row.Index].Cells["ÖDENECEK"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     devreden = dataGridView3.Rows[row.Index].Cells["DEVREDEN"].Value.ToString();
                                     mesaj = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
-                                        textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
                                     }
                                     my_data += "<mp><msg><![CDATA[" + textBox17.Text + "]]></msg><no>90" + ceptel + "</no></mp>";
 
@@ -160,8 +160,8 @@ namespace ZalriTix
                                 {
 
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     string yil = dataGridView3.Rows[row.Index].Cells["YIL"].Value.ToString();
                                     string ay = dataGridView3.Rows[row.Index].Cells["AY"].Value.ToString();
@@ -177,12 +177,12 @@ namespace ZalriTix
                                     {
                                         if (tcno == "" && radioButton5.Checked)
                                         {
-                                            textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                            textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                         }
                                         else if (tcno != "" && radioButton5.Checked)
                                         {
 
-                                            textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                            textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                         }
                                     }
                                     if (radioButton6.Checked)
@@ -193,22 +193,22 @@ namespace ZalriTix
                                             // the plain monthly turnover text.
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                         else if (tcno != "" && radioButton6.Checked)
                                         {
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                     }
@@ -222,22 +222,22 @@ namespace ZalriTix
                                             // sent.
                                             if (yilartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                         else if (tcno != "" && radioButton7.Checked)
                                         {
                                             if (yilartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
 
@@ -297,8 +297,8 @@ namespace ZalriTix
                         string devreden;
                         string tcno;
                         string ceptel;
-                        string model;
                         string unvan;
+                        string adi;
                         string vade;
                         string mesaj;
                         string fark;
@@ -352,8 +352,8 @@ namespace ZalriTix
                                 {
                                     ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     vade = dataGridView3.Rows[row.Index].Cells["VADE"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     toplam = dataGridView3.Rows[row.Index].Cells["TOPLAM"].Value.ToString();
@@ -361,11 +361,11 @@ namespace ZalriTix
                                     mesaj = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
-                                        textBox17.Text = "Sayın " + model + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + unvan + " " + model + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     my_data += "<mp><msg><![CDATA[" + textBox17.Text + "]]></msg><no>90" + ceptel + "</no></mp>";
                                 }
@@ -373,19 +373,19 @@ namespace ZalriTix
                                 {
                                     ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     fark = dataGridView3.Rows[row.Index].Cells["ÖDENECEK"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     devreden = dataGridView3.Rows[row.Index].Cells["DEVREDEN"].Value.ToString();
                                     mesaj = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
-                                        textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
                                     }
                                     my_data += "<mp><msg><![CDATA[" + textBox17.Text + "]]></msg><no>90" + ceptel + "</no></mp>";
                                 }
@@ -393,8 +393,8 @@ namespace ZalriTix
                                 {
 
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
-                                    unvan = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
-                                    model = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
+                                    adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
+                                    unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
                                     ceptel = ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     string yil = dataGridView3.Rows[row.Index].Cells["YIL"].Value.ToString();
                                     string ay = dataGridView3.Rows[row.Index].Cells["AY"].Value.ToString();
@@ -407,12 +407,12 @@ namespace ZalriTix
                                     {
                                         if (tcno == "" && radioButton5.Checked)
                                         {
-                                            textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                            textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                         }
                                         else if (tcno != "" && radioButton5.Checked)
                                         {
 
-                                            textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                            textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                         }
                                     }
                                     if (radioButton6.Checked)
@@ -421,22 +421,22 @@ namespace ZalriTix
                                         {
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                         else if (tcno != "" && radioButton6.Checked)
                                         {
                                             if (ayartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir.  Geçen yılın aynı ayına göre artış oranı %" + ayartis + "dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                     }
@@ -446,22 +446,22 @@ namespace ZalriTix
                                         {
                                             if (yilartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + model + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
                                         else if (tcno != "" && radioButton7.Checked)
                                         {
                                             if (yilartis != "")
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL, bu yıl toplam ciro KDV hariç = " + akumuleTutar + " TL dir.  Geçen yılın aynı ayına göre artış oranı % " + ayartis + ", yıllık artış oranı % " + yilartis + " dir. İyi çalışmalar dileriz.";
                                             }
                                             else
                                             {
-                                                textBox17.Text = "Sayın " + unvan + " " + model + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
+                                                textBox17.Text = "Sayın " + adi + " " + unvan + " işletmesi yetkilisine, işletmenizin " + yil + "-" + ay + " ayı cirosu KDV hariç: " + aytoplami + " TL dir. İyi çalışmalar dileriz.";
                                             }
                                         }
 
