@@ -23,12 +23,10 @@ namespace ZalriTix
         private void button14_Click(object sender, EventArgs e)
         {    // kredi kontrol
 
-            string cepno = "";
-            cepno = textBox9.Text;
             double d;
             // The user code must be exactly 10 characters and parse as a number. Otherwise no
             // request is made.
-            if (textBox9.Text.Length == 10 && double.TryParse(cepno, out d))
+            if (textBox9.Text.Length == 10 && double.TryParse(textBox9.Text, out d))
             {
                 string sendpost = "";
                 sendpost += "<?xml version='1.0'?>";
@@ -48,13 +46,13 @@ namespace ZalriTix
                 // The only replies treated as failures are "30", "30 0" and "-1". Any other reply
                 // counts as success and stays in textBox8, which the send mail later reports as
                 // remaining credit.
-                if (cevaps.ToString() == "30" || cevaps.ToString() == "30 0")
+                if (cevaps == "30" || cevaps == "30 0")
                 {
                     MessageBox.Show("Abonelik bilgisine ulaşılamamıştır. Lütfen bilgilerinizi kontrol ediniz.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     textBox8.Text = "";
                 }
                 else
-                    if (cevaps.ToString() == "-1")
+                    if (cevaps == "-1")
                     {
 
                         MessageBox.Show("Abonelik bilgisine ulaşılamamıştır. İnternet bağlantınızı kontrol ediniz.", "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -588,10 +586,8 @@ namespace ZalriTix
         {
 
 
-            string cepno = "";
-            cepno = textBox9.Text;
             double d;
-            if (textBox9.Text.Length == 10 && double.TryParse(cepno, out d))
+            if (textBox9.Text.Length == 10 && double.TryParse(textBox9.Text, out d))
             {
                 // The timer turns itself off on the first tick that has a valid user code, so the
                 // credit query and the update check start only once per run. Ticks with an invalid

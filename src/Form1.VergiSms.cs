@@ -19,12 +19,10 @@ namespace ZalriTix
         /// </summary>
         private void button10_Click(object sender, EventArgs e)
         {
-            string sonTutar = "";
-            sonTutar = textBox9.Text;
             double tmp;
             // The user code must be exactly 10 characters and parse as a number. Anything else
             // skips all sending and shows the error at the end of the method.
-            if (textBox9.Text.Length == 10 && double.TryParse(sonTutar, out tmp))
+            if (textBox9.Text.Length == 10 && double.TryParse(textBox9.Text, out tmp))
             {
                 textBox18.Text = "";
                 // Messages in the packages that the gateway accepted; a package answered with an
@@ -395,7 +393,7 @@ namespace ZalriTix
                                     tcno = dataGridView3.Rows[row.Index].Cells["TCNO"].Value.ToString();
                                     adi = dataGridView3.Rows[row.Index].Cells["ADI"].Value.ToString();
                                     unvan = dataGridView3.Rows[row.Index].Cells["UNVAN/SOYAD"].Value.ToString();
-                                    ceptel = ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
+                                    ceptel = dataGridView3.Rows[row.Index].Cells["CEPTEL"].Value.ToString();
                                     string yil = dataGridView3.Rows[row.Index].Cells["YIL"].Value.ToString();
                                     string ay = dataGridView3.Rows[row.Index].Cells["AY"].Value.ToString();
                                     aytoplami = dataGridView3.Rows[row.Index].Cells["AYTOPLAMI"].Value.ToString();

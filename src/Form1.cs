@@ -327,7 +327,7 @@ namespace ZalriTix
                 label33.Update();
                 
                 // yuzde never exceeds 100, which fits the progress bar range of 0-100.
-                progressBar1.Value = (int)Convert.ToInt16(yuzde);
+                progressBar1.Value = Convert.ToInt16(yuzde);
       
                if (gecerliPdf(FileNames[i])) //geçerli pdf mi diye kontrol ediyor
                 {  
@@ -455,7 +455,7 @@ namespace ZalriTix
                                     // Example: "0015 AD 1000 180 0 180 V" has spaces at 4, 7, 12,
                                     // 16, 18 and 22. That gives TÜRÜ "0015 AD", MATRAH "1000",
                                     // TAHAKKUK "180", MAHSUP "0", ÖDENECEK "180" and VADE "V".
-                                    if (pdfsatir[d].ToString().StartsWith("0015"))
+                                    if (pdfsatir[d].StartsWith("0015"))
                                     {
                                         //bir string ifadeyi boşluk değerine göre ayırma
                                         int indx = pdfsatir[d].IndexOf(' ');
@@ -502,7 +502,7 @@ namespace ZalriTix
                                         }
                                         
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("TOPLAM"))
+                                    if (pdfsatir[d].StartsWith("TOPLAM"))
                                     {
                                         // "TOPLAM" is 6 characters plus one separator. A line
                                         // holding only "TOPLAM" throws because index 7 is past its
@@ -519,7 +519,7 @@ namespace ZalriTix
                                     {
                                         dr["VKNNO"] = pdfsatir[d].Trim();
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("YALNIZ"))
+                                    if (pdfsatir[d].StartsWith("YALNIZ"))
                                     {
                                         dr["TPLYAZIYLA"] = pdfsatir[d].Trim();
                                     }
@@ -608,7 +608,7 @@ namespace ZalriTix
                                         dr1["DUZENT"] = pdfsatir[d].Trim().Substring(27);
                                         dr1["DÖNEMİ"] = pdfsatir[d].Trim().Substring(11, 15);
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("0003"))
+                                    if (pdfsatir[d].StartsWith("0003"))
                                     {
                                         //bir string ifadeyi boşluk değerine göre ayırma
                                         int indx = pdfsatir[d].IndexOf(' ');
@@ -646,7 +646,7 @@ namespace ZalriTix
                                         }
 
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("TOPLAM"))
+                                    if (pdfsatir[d].StartsWith("TOPLAM"))
                                     {
                                         dr1["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
@@ -657,7 +657,7 @@ namespace ZalriTix
                                     {
                                         dr1["VKNNO"] = pdfsatir[d].Trim();
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("YALNIZ"))
+                                    if (pdfsatir[d].StartsWith("YALNIZ"))
                                     {
                                         dr1["TPLYAZIYLA"] = pdfsatir[d].Trim();
                                     }
@@ -744,7 +744,7 @@ namespace ZalriTix
                                         dr2["DUZENT"] = pdfsatir[d].Trim().Substring(27);
                                         dr2["DÖNEMİ"] = pdfsatir[d].Trim().Substring(11, 15);
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("0033") || pdfsatir[d].ToString().StartsWith("0032"))
+                                    if (pdfsatir[d].StartsWith("0033") || pdfsatir[d].StartsWith("0032"))
                                     {
                                         //bir string ifadeyi boşluk değerine göre ayırma
                                         int indx = pdfsatir[d].IndexOf(' ');
@@ -782,7 +782,7 @@ namespace ZalriTix
                                         }
 
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("TOPLAM"))
+                                    if (pdfsatir[d].StartsWith("TOPLAM"))
                                     {
                                         dr2["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
@@ -793,7 +793,7 @@ namespace ZalriTix
                                     {
                                         dr2["VKNNO"] = pdfsatir[d].Trim();
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("YALNIZ"))
+                                    if (pdfsatir[d].StartsWith("YALNIZ"))
                                     {
                                         dr2["TPLYAZIYLA"] = pdfsatir[d].Trim();
                                     }
@@ -880,7 +880,7 @@ namespace ZalriTix
                                         dr3["DUZENT"] = pdfsatir[d].Trim().Substring(27);
                                         dr3["DÖNEMİ"] = pdfsatir[d].Trim().Substring(11, 15);
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("0001"))
+                                    if (pdfsatir[d].StartsWith("0001"))
                                     {
                                         //bir string ifadeyi boşluk değerine göre ayırma
                                         int indx = pdfsatir[d].IndexOf(' ');
@@ -918,7 +918,7 @@ namespace ZalriTix
                                         }
 
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("TOPLAM"))
+                                    if (pdfsatir[d].StartsWith("TOPLAM"))
                                     {
                                         dr3["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
@@ -929,7 +929,7 @@ namespace ZalriTix
                                     {
                                         dr3["VKNNO"] = pdfsatir[d].Trim();
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("YALNIZ"))
+                                    if (pdfsatir[d].StartsWith("YALNIZ"))
                                     {
                                         dr3["TPLYAZIYLA"] = pdfsatir[d].Trim();
                                     }
@@ -1017,7 +1017,7 @@ namespace ZalriTix
                                         dr4["DUZENT"] = pdfsatir[d].Trim().Substring(27);
                                         dr4["DÖNEMİ"] = pdfsatir[d].Trim().Substring(11, 15);
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("0010"))
+                                    if (pdfsatir[d].StartsWith("0010"))
                                     {
                                         //bir string ifadeyi boşluk değerine göre ayırma
                                         int indx = pdfsatir[d].IndexOf(' ');
@@ -1055,7 +1055,7 @@ namespace ZalriTix
                                         }
 
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("TOPLAM"))
+                                    if (pdfsatir[d].StartsWith("TOPLAM"))
                                     {
                                         dr4["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
@@ -1066,7 +1066,7 @@ namespace ZalriTix
                                     {
                                         dr4["VKNNO"] = pdfsatir[d].Trim();
                                     }
-                                    if (pdfsatir[d].ToString().StartsWith("YALNIZ"))
+                                    if (pdfsatir[d].StartsWith("YALNIZ"))
                                     {
                                         dr4["TPLYAZIYLA"] = pdfsatir[d].Trim();
                                     }
