@@ -86,23 +86,23 @@ namespace ZalriTix
                             // included.
                             if (textBox7.Text == dataGridView1.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
                                 // ceptel may hold several numbers separated by commas, and each
                                 // piece becomes its own row. Pieces are not trimmed, so "a, b"
                                 // yields " b" with a leading space, which sorts and compares apart
                                 // from "b". A trailing comma yields a row with an empty number.
                                 // Split always returns at least one element, so the Length check
                                 // passes for every contact.
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView1.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         dr["VADE"] = dataGridView1.Rows[j].Cells["VADE"].Value.ToString();
@@ -114,8 +114,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }
@@ -162,17 +160,17 @@ namespace ZalriTix
                         {
                             if (textBox7.Text == dataGridView5.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView5.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         dr["VADE"] = dataGridView5.Rows[j].Cells["VADE"].Value.ToString();
@@ -183,8 +181,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }
@@ -225,17 +221,17 @@ namespace ZalriTix
                         {
                             if (textBox7.Text == dataGridView6.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView6.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         dr["VADE"] = dataGridView6.Rows[j].Cells["VADE"].Value.ToString();
@@ -246,8 +242,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }
@@ -288,17 +282,17 @@ namespace ZalriTix
                         {
                             if (textBox7.Text == dataGridView7.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView7.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         dr["VADE"] = dataGridView7.Rows[j].Cells["VADE"].Value.ToString();
@@ -309,8 +303,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }
@@ -351,17 +343,17 @@ namespace ZalriTix
                         {
                             if (textBox7.Text == dataGridView8.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView8.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         dr["VADE"] = dataGridView8.Rows[j].Cells["VADE"].Value.ToString();
@@ -372,8 +364,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }
@@ -414,17 +404,17 @@ namespace ZalriTix
                         {
                             if (textBox7.Text == dataGridView1.Rows[j].Cells["DÖNEMİ"].Value.ToString())
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView1.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["DÖNEMİ"] = textBox7.Text;
                                         dr["TÜRÜ"] = comboBox1.SelectedItem;
                                         if (Convert.ToDouble(dataGridView1.Rows[j].Cells["ÖDENECEK"].Value) > 0)
@@ -436,8 +426,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                              }
                         }
                     }
@@ -489,43 +477,43 @@ namespace ZalriTix
                             // other text.
                             string yilTarih = dataGridView10.Rows[j].Cells["YIL"].Value.ToString();
 
-                            string kullanicSecilenYil = "";
+                            string ayNo = "";
                             // Maps the Turkish month name to its two-digit number. Any other AY
                             // text leaves it empty, which gives "/<YIL>-/<YIL>", and that never
                             // equals a normal period entry.
-                            if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ocak") kullanicSecilenYil = "01";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Şubat") kullanicSecilenYil = "02";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Mart") kullanicSecilenYil = "03";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Nisan") kullanicSecilenYil = "04";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Mayıs") kullanicSecilenYil = "05";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Haziran") kullanicSecilenYil = "06";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Temmuz") kullanicSecilenYil = "07";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ağustos") kullanicSecilenYil = "08";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Eylül") kullanicSecilenYil = "09";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ekim") kullanicSecilenYil = "10";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Kasım") kullanicSecilenYil = "11";
-                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Aralık") kullanicSecilenYil = "12";
+                            if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ocak") ayNo = "01";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Şubat") ayNo = "02";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Mart") ayNo = "03";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Nisan") ayNo = "04";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Mayıs") ayNo = "05";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Haziran") ayNo = "06";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Temmuz") ayNo = "07";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ağustos") ayNo = "08";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Eylül") ayNo = "09";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Ekim") ayNo = "10";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Kasım") ayNo = "11";
+                            else if (dataGridView10.Rows[j].Cells["AY"].Value.ToString() == "Aralık") ayNo = "12";
                             // Builds a single-month period text, e.g. AY "Mart" gives
                             // "03/<YIL>-03/<YIL>". Parsing YIL as UInt16 throws on non-numeric or
                             // negative text and stops the whole list.
-                            string yilDonem = kullanicSecilenYil + "/" + Convert.ToUInt16(yilTarih) + "-" + kullanicSecilenYil + "/" + Convert.ToUInt16(yilTarih);
+                            string yilDonem = ayNo + "/" + Convert.ToUInt16(yilTarih) + "-" + ayNo + "/" + Convert.ToUInt16(yilTarih);
 
                             // In this mode textBox7 must hold exactly one month in that form. A
                             // range spanning several months never matches.
                             if (textBox7.Text == yilDonem)
                             {
-                                string myStr = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
-                                string[] containsColon = myStr.Split(',');
-                                if (containsColon.Length > 0)
+                                string ceptel = dataGridView2.Rows[i].Cells["ceptel"].Value.ToString();
+                                string[] numaralar = ceptel.Split(',');
+                                if (numaralar.Length > 0)
                                 {
-                                    for (int k = 0; k < containsColon.Length; k++)
+                                    for (int k = 0; k < numaralar.Length; k++)
                                     {
                                         dr = dt.NewRow();
                                         dr["VKNNO"] = dataGridView10.Rows[j].Cells["VKNNO"].Value.ToString();
                                         dr["TCNO"] = dataGridView10.Rows[j].Cells["TCNO"].Value.ToString();
                                         dr["ADI"] = dataGridView2.Rows[i].Cells["adi"].Value.ToString();
                                         dr["UNVAN/SOYAD"] = dataGridView2.Rows[i].Cells["unvan_soyad"].Value.ToString();
-                                        dr["CEPTEL"] = containsColon[k];
+                                        dr["CEPTEL"] = numaralar[k];
                                         dr["YIL"] = dataGridView10.Rows[j].Cells["YIL"].Value.ToString();
                                         dr["AY"] = dataGridView10.Rows[j].Cells["AY"].Value.ToString();
                                         dr["AYTOPLAMI"] = dataGridView10.Rows[j].Cells["AYTOPLAMI"].Value.ToString();
@@ -574,8 +562,6 @@ namespace ZalriTix
                                         dt.Rows.Add(dr);
                                     }
                                 }
-                                myStr = "";
-                                containsColon = null;
                             }
                         }
                     }

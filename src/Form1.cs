@@ -352,9 +352,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in kdv.Rows)
+                            foreach (DataRow kayit in kdv.Rows)
                             {                               
-                                if (fosturaNo["THKNO"].ToString() == pdfsatir[5].Trim())
+                                if (kayit["THKNO"].ToString() == pdfsatir[5].Trim())
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
@@ -535,9 +535,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in stopaj.Rows)
+                            foreach (DataRow kayit in stopaj.Rows)
                             {
-                                if (fosturaNo["THKNO"].ToString() == pdfsatir[5].Trim())
+                                if (kayit["THKNO"].ToString() == pdfsatir[5].Trim())
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
@@ -671,9 +671,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in gecici.Rows)
+                            foreach (DataRow kayit in gecici.Rows)
                             {
-                                if (fosturaNo["THKNO"].ToString() == pdfsatir[5].Trim())
+                                if (kayit["THKNO"].ToString() == pdfsatir[5].Trim())
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
@@ -807,9 +807,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in gvergi.Rows)
+                            foreach (DataRow kayit in gvergi.Rows)
                             {
-                                if (fosturaNo["THKNO"].ToString() == pdfsatir[5].Trim())
+                                if (kayit["THKNO"].ToString() == pdfsatir[5].Trim())
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
@@ -944,9 +944,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in kurgelvergi.Rows)
+                            foreach (DataRow kayit in kurgelvergi.Rows)
                             {
-                                if (fosturaNo["THKNO"].ToString() == pdfsatir[5].Trim())
+                                if (kayit["THKNO"].ToString() == pdfsatir[5].Trim())
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
@@ -1080,9 +1080,9 @@ namespace ZalriTix
                             //önce mükerrer kontrolü
                             String mükerrer_kontrol = ""; //eğer mükerrer ise "mükerrer" olacak
 
-                            foreach (DataRow fosturaNo in kurvergi.Rows)
+                            foreach (DataRow kayit in kurvergi.Rows)
                             {
-                                if (fosturaNo["ONAYT"].ToString() == pdfsatir[9].Trim().Substring(14))
+                                if (kayit["ONAYT"].ToString() == pdfsatir[9].Trim().Substring(14))
                                 {
                                     mükerrer_kontrol = "mükerrer";
                                     break;
