@@ -360,7 +360,7 @@ namespace ZalriTix
         {
            
                 textBox32.Text = dataGridView10.Rows[0].Cells["ONAYT"].Value.ToString();
-                textBox32.Text = textBox32.Text.Replace("-", ""); ;
+                textBox32.Text = textBox32.Text.Replace("-", "");
 
             // If a date does not parse, the picker keeps its previous value, and that value is
             // still used in the comparison below.

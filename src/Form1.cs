@@ -368,7 +368,6 @@ namespace ZalriTix
                             else
                             {                                
                                 String metin = "";
-                                string harf = "";
 
                                 sayac1 = sayac1 + 1;
                                 dr = kdv.NewRow();
@@ -510,12 +509,11 @@ namespace ZalriTix
                                         dr["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
                                     
-                                    harf = pdfsatir[d].Trim();
                                     double sayi;
                                     // Any ten-character line that parses as a number under the
                                     // current culture qualifies, including a grouped amount with
                                     // separators. The last such line on the page sets VKNNO.
-                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(harf, out sayi))
+                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(pdfsatir[d].Trim(), out sayi))
                                     {
                                         dr["VKNNO"] = pdfsatir[d].Trim();
                                     }
@@ -550,7 +548,6 @@ namespace ZalriTix
                             else
                             {
                                 String metin = "";
-                                string harf = "";
 
                                 sayac2 = sayac2 + 1;
                                 dr1 = stopaj.NewRow();
@@ -651,9 +648,8 @@ namespace ZalriTix
                                         dr1["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
 
-                                    harf = pdfsatir[d].Trim();
                                     double sayi;
-                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(harf, out sayi))
+                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(pdfsatir[d].Trim(), out sayi))
                                     {
                                         dr1["VKNNO"] = pdfsatir[d].Trim();
                                     }
@@ -686,7 +682,6 @@ namespace ZalriTix
                             else
                             {
                                 String metin = "";
-                                string harf = "";
 
                                 sayac3 = sayac3 + 1;
                                 dr2 = gecici.NewRow();
@@ -787,9 +782,8 @@ namespace ZalriTix
                                         dr2["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
 
-                                    harf = pdfsatir[d].Trim();
                                     double sayi;
-                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(harf, out sayi))
+                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(pdfsatir[d].Trim(), out sayi))
                                     {
                                         dr2["VKNNO"] = pdfsatir[d].Trim();
                                     }
@@ -822,7 +816,6 @@ namespace ZalriTix
                             else
                             {
                                 String metin = "";
-                                string harf = "";
 
                                 sayac4 = sayac4 + 1;
                                 dr3 = gvergi.NewRow();
@@ -923,9 +916,8 @@ namespace ZalriTix
                                         dr3["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
 
-                                    harf = pdfsatir[d].Trim();
                                     double sayi;
-                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(harf, out sayi))
+                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(pdfsatir[d].Trim(), out sayi))
                                     {
                                         dr3["VKNNO"] = pdfsatir[d].Trim();
                                     }
@@ -959,7 +951,6 @@ namespace ZalriTix
                             else
                             {
                                 String metin = "";
-                                string harf = "";
 
                                 sayac5 = sayac5 + 1;
                                 dr4 = kurgelvergi.NewRow();
@@ -1060,9 +1051,8 @@ namespace ZalriTix
                                         dr4["TOPLAM"] = pdfsatir[d].Trim().Substring(7); //toplam 7. haneden sonuna kadar alınıyor
                                     }
 
-                                    harf = pdfsatir[d].Trim();
                                     double sayi;
-                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(harf, out sayi))
+                                    if (pdfsatir[d].Trim().Length == 10 && double.TryParse(pdfsatir[d].Trim(), out sayi))
                                     {
                                         dr4["VKNNO"] = pdfsatir[d].Trim();
                                     }
