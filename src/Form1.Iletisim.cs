@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using System.Data.SqlClient;//sql bağlantısı için gerekli
-using System.Data;//sql Veriset işlemleri için gerekli
 using System.Linq;
 using System.Net;
 using System.Net.Mail;
@@ -805,7 +803,6 @@ namespace ZalriTix
             try
             {
 
-                string ipnumber = "";
                 var request = (HttpWebRequest)WebRequest.Create("http://icanhazip.com.ipaddress.com/");
 
                 var response = (HttpWebResponse)request.GetResponse();
@@ -813,8 +810,7 @@ namespace ZalriTix
                 string streamet = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
 
-                ipnumber = (new WebClient()).DownloadString("http://icanhazip.com");
-                return ipnumber;
+                return new WebClient().DownloadString("http://icanhazip.com");
 
 
             }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using System.Diagnostics;
-using System.Data.SqlClient;
 
 namespace ZalriTix
 {

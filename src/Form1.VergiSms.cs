@@ -2,11 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Mail;
-using System.Net.Security;
-using System.Net.Sockets;
-using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using System.Data.OleDb;
 
 namespace ZalriTix
 {
@@ -310,16 +306,16 @@ namespace ZalriTix
                         string my_data = "";
                         // The schedule bounds are re-read and normalised on every package, so all
                         // packages share the same window.
-                        string rchTrx1 = richTextBox2.Text;
-                        string rchTrx2 = richTextBox3.Text;
+                        string startdate = richTextBox2.Text;
+                        string stopdate = richTextBox3.Text;
                         // Removing '-', ':' and spaces leaves the date and time as digits only.
                         // Newlines and tabs are not touched by these Replace calls.
-                        rchTrx1 = rchTrx1.Replace("-","").Replace(":", "").Replace(" ", "");
+                        startdate = startdate.Replace("-","").Replace(":", "").Replace(" ", "");
                         // TrimEnd with an empty array removes trailing white space, such as a
                         // trailing newline left in the RichTextBox.
-                        rchTrx1 = rchTrx1.TrimEnd(new char[] { });
-                        rchTrx2 = rchTrx2.Replace("-","").Replace(":", "").Replace(" ", "");
-                        rchTrx2 = rchTrx2.TrimEnd(new char[] { });
+                        startdate = startdate.TrimEnd(new char[] { });
+                        stopdate = stopdate.Replace("-","").Replace(":", "").Replace(" ", "");
+                        stopdate = stopdate.TrimEnd(new char[] { });
                         string smsBaslik = comboBox3.SelectedItem.ToString();
                         my_data += "<?xml version='1.0' encoding='UTF-8'?>";
                         my_data += "<mainbody>";
@@ -329,8 +325,8 @@ namespace ZalriTix
                         my_data += "<password>" + textBox11.Text + "</password>";
                         // startdate and stopdate appear only in this branch. Without them the
                         // request in the branch above is sent immediately.
-                        my_data += "<startdate>" + rchTrx1 + "</startdate>";
-                        my_data += "<stopdate>" + rchTrx2 + "</stopdate>";
+                        my_data += "<startdate>" + startdate + "</startdate>";
+                        my_data += "<stopdate>" + stopdate + "</stopdate>";
                         my_data += "<type>" + "n:n" + "</type>";
                         my_data += "<msgheader>" + smsBaslik + "</msgheader>";
                         my_data += "</header>";
