@@ -257,9 +257,9 @@ namespace ZalriTix
                             // package order. An accepted package is answered with "00" and its
                             // job number, a rejected one (or a failed connection, "-1") with a
                             // bare code of two characters.
-                            string a = XMLPOST(url, my_data);
-                            textBox18.Text = textBox18.Text + "   &   " + a;
-                            if (a.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
+                            string cevap = XMLPOST(url, my_data);
+                            textBox18.Text = textBox18.Text + "   &   " + cevap;
+                            if (cevap.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
                             my_data = "";
 
                     }
@@ -473,9 +473,9 @@ namespace ZalriTix
                         url = Properties.Settings.Default.netgsmadres + "xmlbulkhttppost.asp";
 
 
-                        string a = XMLPOST(url, my_data);
-                        textBox18.Text = textBox18.Text + "   &   " + a;
-                        if (a.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
+                        string cevap = XMLPOST(url, my_data);
+                        textBox18.Text = textBox18.Text + "   &   " + cevap;
+                        if (cevap.Length > 3) gonderilen += my_data.Split(new[] { "<mp>" }, StringSplitOptions.None).Length - 1;
                         my_data = "";
                     }
                     // The success message appears once, after every package has been posted.
