@@ -31,13 +31,13 @@ namespace ZalriTix.Tests
             Assert.IsEmpty(Kutular);
             Assert.AreEqual(1, K<DataGridView>("dataGridView1").RowCount, "aynı THKNO ikinci kez eklenmez");
             var kdv = K<DataGridView>("dataGridView1").Rows[0];
-            var beklenen = new[] { "1234567890", "", "ÖRNEK", "ÖRNEK TİCARET LTD. ŞTİ.", "26/03/2024", "GERÇEK USULDE KATMA DEĞER VERGİSİ", "01/2024-01/2024", "20.000,00", "2024KDV0001", "034252", "KOZYATAĞI VD.", "ATATÜRK CAD. NO:1 KADIKÖY İSTANBUL ", "0015", "16/02/2024", "16/02/2024", "0015 VERGİ", "100.000,00", "20.000,00", "0,00", "20.000,00", "YALNIZ YİRMİBİN TÜRK LİRASI" };
+            var beklenen = new[] { "1234567890", "", "ÖRNEK", Unvan, "26/03/2024", Kdv, "01/2024-01/2024", "20.000,00", "2024KDV0001", "034252", "KOZYATAĞI VD.", "ATATÜRK CAD. NO:1 KADIKÖY İSTANBUL ", "0015", "16/02/2024", "16/02/2024", "0015 VERGİ", "100.000,00", "20.000,00", "0,00", "20.000,00", "YALNIZ YİRMİBİN TÜRK LİRASI" };
             Assert.AreEqual(beklenen, Enumerable.Range(0, 21).Select(i => kdv.Cells[i].Value.ToString()));
             Assert.AreEqual("2024MUH0001", Hucre("dataGridView5", 0, "THKNO"));
             Assert.AreEqual(new[] { "2024GGV0001", "2024KGV0001" }, new[] { 0, 1 }.Select(i => Hucre("dataGridView6", i, "THKNO")).OrderBy(s => s));
             Assert.AreEqual(new[] { "9876543210", "12345678901", "AYŞE", "YILMAZ" }, new[] { "VKNNO", "TCNO", "ADI", "UNVAN/SOYAD" }.Select(s => Hucre("dataGridView7", 0, s)));
             Assert.AreEqual("40.000,00", Hucre("dataGridView8", 0, "TOPLAM"));
-            Assert.AreEqual(new[] { "1234567890", "ÖRNEK", "ÖRNEK TİCARET LTD. ŞTİ.", "Aylık", "2024", "Ocak", "16.02.2024 14:35:12", "Normal Beyanname", "150.000,00", "150.000,00" },
+            Assert.AreEqual(new[] { "1234567890", "ÖRNEK", Unvan, "Aylık", "2024", "Ocak", "16.02.2024 14:35:12", "Normal Beyanname", "150.000,00", "150.000,00" },
                 new[] { "VKNNO", "ADI", "UNVAN/SOYAD", "DÖNEMTİPİ", "YIL", "AY", "ONAYT", "TÜRÜ", "AYTOPLAMI", "KUMULATIF" }.Select(s => Hucre("dataGridView10", 0, s)));
             Assert.AreEqual(new[] { "Listelenen : 1", "Listelenen : 1", "Listelenen : 2", "Listelenen : 1", "Listelenen : 1", "Listelenen : 1" },
                 new[] { "label2", "label29", "label16", "label17", "label30", "label52" }.Select(l => K<Label>(l).Text));
