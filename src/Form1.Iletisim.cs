@@ -596,13 +596,13 @@ namespace ZalriTix
                 {
                     // These are foreground threads by default, so the process stays alive until
                     // they finish, even after Application.Exit.
-                    System.Threading.Thread krediThread = new System.Threading.Thread(kredisorgula);
+                    Thread krediThread = new Thread(kredisorgula);
                     krediThread.Start();
 
                 }
 
 
-                System.Threading.Thread updateThread = new System.Threading.Thread(UpdateKontrol);
+                Thread updateThread = new Thread(UpdateKontrol);
                 updateThread.Start();
 
             }
@@ -803,9 +803,9 @@ namespace ZalriTix
             try
             {
 
-                var request = (HttpWebRequest)WebRequest.Create("http://icanhazip.com.ipaddress.com/");
+                var request = WebRequest.Create("http://icanhazip.com.ipaddress.com/");
 
-                var response = (HttpWebResponse)request.GetResponse();
+                var response = request.GetResponse();
 
                 string streamet = new StreamReader(response.GetResponseStream()).ReadToEnd();
                 response.Close();
