@@ -59,7 +59,7 @@ namespace ZalriTix
                             string unvan;
                             string adi;
                             string vade;
-                            string mesaj;
+                            string tur;
                             string fark;
                             string toplam;
                             string smspaket;
@@ -110,7 +110,7 @@ namespace ZalriTix
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     toplam = dataGridView3.Rows[row.Index].Cells["TOPLAM"].Value.ToString();
                                     thkno = dataGridView3.Rows[row.Index].Cells["THKNO"].Value.ToString();
-                                    mesaj = comboBox1.SelectedItem.ToString();
+                                    tur = comboBox1.SelectedItem.ToString();
                                     // An empty TCNO puts UNVAN/SOYAD before ADI; otherwise ADI
                                     // comes first. The same swap is used in every template below.
                                     if (tcno == "")
@@ -118,11 +118,11 @@ namespace ZalriTix
                                         // textBox17 serves as the build buffer for each message,
                                         // so after the loop it shows the last message that was
                                         // built.
-                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + tur + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + tur + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     // CDATA keeps characters such as & or < in names from breaking
                                     // the XML. CEPTEL is expected without the country code,
@@ -138,7 +138,7 @@ namespace ZalriTix
                                     fark = dataGridView3.Rows[row.Index].Cells["ÖDENECEK"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     devreden = dataGridView3.Rows[row.Index].Cells["DEVREDEN"].Value.ToString();
-                                    mesaj = comboBox1.SelectedItem.ToString();
+                                    tur = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
                                         textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
@@ -294,7 +294,7 @@ namespace ZalriTix
                         string unvan;
                         string adi;
                         string vade;
-                        string mesaj;
+                        string tur;
                         string fark;
                         string toplam;
                         string smspaket;
@@ -352,14 +352,14 @@ namespace ZalriTix
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     toplam = dataGridView3.Rows[row.Index].Cells["TOPLAM"].Value.ToString();
                                     thkno = dataGridView3.Rows[row.Index].Cells["THKNO"].Value.ToString();
-                                    mesaj = comboBox1.SelectedItem.ToString();
+                                    tur = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
-                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + unvan + " " + adi + " işletme yetkilisi, " + donemi + " dönemi " + tur + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     else
                                     {
-                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + mesaj + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
+                                        textBox17.Text = "Sayın " + adi + " " + unvan + " işletme yetkilisi, " + donemi + " dönemi " + tur + " tahakkuk bilgileriniz şöyledir; toplam ödeme: " + toplam + " TL, vade tarihi: " + vade + " , tahakkuk no: " + thkno + " Hatırlatır iyi çalışmalar dileriz.";
                                     }
                                     my_data += "<mp><msg><![CDATA[" + textBox17.Text + "]]></msg><no>90" + ceptel + "</no></mp>";
                                 }
@@ -372,7 +372,7 @@ namespace ZalriTix
                                     fark = dataGridView3.Rows[row.Index].Cells["ÖDENECEK"].Value.ToString();
                                     donemi = dataGridView3.Rows[row.Index].Cells["DÖNEMİ"].Value.ToString();
                                     devreden = dataGridView3.Rows[row.Index].Cells["DEVREDEN"].Value.ToString();
-                                    mesaj = comboBox1.SelectedItem.ToString();
+                                    tur = comboBox1.SelectedItem.ToString();
                                     if (tcno == "")
                                     {
                                         textBox17.Text = "Sayın " + unvan + " " + adi + " işletmesi yetkilisine, " + donemi + " dönemi KDV beyannamenizde devreden KDV: " + devreden + " TL. şeklinde beyan edilmiştir.(Ödeme: " + fark + " TL.) İyi çalışmalar dileriz.";
